@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using Microsoft.VisualC;
+
+namespace Ixritra
+{
+    namespace GXNetX
+    {
+        public class CVOXD : CHANDLE
+        {
+
+            // constructor
+            public CVOXD(CGX_NET pGXNet, int iHandle, [MarshalAs(UnmanagedType.U1)] bool bDestroy)
+            : base(pGXNet, iHandle, bDestroy)
+            {
+
+            }
+
+            // constructor
+            public CVOXD(CGX_NET pGXNet, int iHandle)
+            : base(pGXNet, iHandle)
+            {
+
+            }
+
+            // protected constructor
+            protected CVOXD() : base()
+            {
+            }
+
+            // Default destruction which calls GXNet Destroy
+            private void Destroy()
+            {
+                GXDestroy();
+            }
+
+            // Implement IDisposable based on flag
+            [HandleProcessCorruptedStateExceptions]
+            protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool e)
+            {
+                if (e)
+                {
+                    try
+                    {
+                        // normal bind and cleanup
+                        Destroy();
+                    }
+                    finally
+                    {
+                        // bind and cleanup
+                        base.Dispose(true);
+                    }
+                }
+                else
+                {
+                    try
+                    {
+                        // normal destructor
+                        GXDestroy();
+                    }
+                    finally
+                    {
+                        // cleanup unmanaged
+                        base.Dispose(false);
+                    }
+                }
+            }
+        }
+    }
+}

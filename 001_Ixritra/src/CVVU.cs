@@ -1,0 +1,33 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using Microsoft.VisualC;
+
+namespace Ixritra
+{
+    namespace GXNetX
+    {
+        public class CVVU : CHANDLE
+        {
+
+            // constructor
+            public CVVU(CGX_NET pGXNet, int iHandle, [MarshalAs(UnmanagedType.U1)] bool bDestroy)
+            : base(pGXNet, iHandle, bDestroy)
+            {
+
+            }
+
+            // constructor
+            public CVVU(CGX_NET pGXNet, int iHandle)
+            : base(pGXNet, iHandle)
+            {
+
+            }
+
+            // protected constructor
+            protected CVVU() : base()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Ixritra.GXNetX
+{
+    using System;
+
+    public class CCSLIB : CHANDLE
+    {
+        public CCSLIB(CGX_NET pGXNet, int iHandle) : base(pGXNet, iHandle)
+        {
+        }
+
+        protected CCSLIB()
+        {
+        }
+
+        /// <summary>
+        /// Runs cleanup now and keeps the collector from running it again.
+        /// </summary>
+        public void __dtor()
+        {
+            GC.SuppressFinalize(this);
+            this.Finalize();
+        }
+    }
+}

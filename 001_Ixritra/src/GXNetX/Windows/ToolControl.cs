@@ -1,0 +1,128 @@
+using System;
+using Ixritra.GX;
+using Ixritra.GX.DataBase;
+using Ixritra.GX.MapPlot;
+using Ixritra.GX.MapGeneration;
+using System.Windows.Forms;
+using Ixritra.GX.GXEngine;
+
+namespace Ixritra.GXNetX.Windows
+{
+	public class ToolControl : UserControl
+	{
+        public event FlushDelegate Flush;
+        public event ShowHelpDelegate ShowHelp;
+        public event ChangeProjectionDelegate ChangeProjection;
+        public event ChangeLocationDelegate ChangeLocation;
+        public event ChangeAreaDelegate ChangeArea;
+        public event ToolCommandDelegate ToolCommand;
+        public event GeneralInfoDelegate GeneralInfo;
+
+		
+		public ToolControl()
+		{
+		}
+
+		virtual public bool bInitializeToolControl(CGX_NET pGXNet, CMETA META,
+                                            ChangeProjectionDelegate ChIPJDel,
+                                            ChangeLocationDelegate ChLocDel,
+                                            ChangeAreaDelegate ChAreaDel,
+                                            ref String Name)
+		{
+			return false;
+		}
+
+        //------------------------------------------
+        // Shortcuts to fire events from inside tools
+        //------------------------------------------
+        protected void raise_Flush()
+        {
+            if (Flush != null)
+            {
+                Flush();
+            }
+        }
+        public void Fire_FlushEvent()
+        {
+            raise_Flush();
+        }
+
+        protected void raise_ShowHelp()
+        {
+            if (ShowHelp != null)
+            {
+                ShowHelp();
+            }
+        }
+        public void Fire_ShowHelpEvent()
+        {
+            raise_ShowHelp();
+        }
+
+        protected void raise_ChangeProjection(CIPJ value0)
+        {
+            if (ChangeProjection != null)
+            {
+                ChangeProjection(value0);
+            }
+        }
+        public void Fire_ChangeProjectionEvent(CIPJ IPJ)
+        {
+            raise_ChangeProjection(IPJ);
+        }
+
+        protected void raise_ChangeLocation(double value0, double value1, double value2)
+        {
+            if (ChangeLocation != null)
+            {
+                ChangeLocation(value0, value1, value2);
+            }
+        }
+        public void Fire_ChangeLocationEvent(double X, double Y, double Z)
+        {
+            raise_ChangeLocation(X, Y, Z);
+        }
+
+        protected void raise_ChangeArea(double value0, double value1, double value2, double value3)
+        {
+            if (ChangeArea != null)
+            {
+                ChangeArea(value0, value1, value2, value3);
+            }
+        }
+        public void Fire_ChangeAreaEvent(double XMin, double YMin, double XMax, double YMax)
+        {
+            raise_ChangeArea(XMin, YMin, XMax, YMax);
+        }
+
+        protected void raise_ToolCommand(int value0, String value1)
+        {
+            if (ToolCommand != null)
+            {
+                ToolCommand(value0, value1);
+            }
+        }
+        public void Fire_ToolCommandEvent(int ID, String Name)
+        {
+            raise_ToolCommand(ID, Name);
+        }
+
+        protected void raise_GeneralInfo(String value0, String value1)
+        {
+            if (GeneralInfo != null)
+            {
+                GeneralInfo(value0, value1);
+            }
+        }
+        public void Fire_GeneralInfoEvent(string Class, string Info)
+        {
+            raise_GeneralInfo(Class, Info);
+        }
+
+
+		protected override void Dispose(bool bDisposing)
+		{
+			base.Dispose(bDisposing);
+		}
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+
+
+namespace Ixritra.GXNet
+{
+	public class CIP : CHANDLE
+	{
+
+		public CIP (int iHandle) : base(iHandle)
+		{
+		}
+
+		/// <summary>
+		/// Default constructor
+		/// </summary>
+		protected CIP ()
+		{
+		}
+
+		public unsafe static CIP Create ()
+		{
+			CIP ThisObject;
+			int iHandle;
+			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
+			int ExceptionLineNumber = 0;
+
+			// Call to the non-managed code
+			iHandle = Ixritra.GXNet.Module.Create_IP(pExtil.ToPointer());
+
+			// CheckError, not the returned handle, tells whether the native create failed. The
+			// wrapper is built and tracked only when no error is reported; otherwise CERROR is
+			// thrown with the native class, message and line.
+			if (!CHANDLE.CheckError(ref ExceptionClassName, ref ExceptionMessage, ref ExceptionLineNumber))
+			{
+				// No error awareness 
+				ThisObject = new CIP(iHandle);
+
+				ThisObject.RegisterResourceTracking();
+				return ThisObject;
+			}
+			else
+			{
+				throw new CERROR(ExceptionClassName, ExceptionMessage, ExceptionLineNumber);
+			}
+		}
+
+		public override void Dispose()
+		{
+			Dispose(true);
+			// GC: don't call Finalize!
+			GC.SuppressFinalize(this);
+		}
+
+
+		/// <summary>
+		/// Dispose pattern implementation
+		/// </summary>
+		public void __dtor ()
+		{
+			// in case we're disposed, but the finalizer is still in the queue
+			// we tell it not to try to finalize us, since we've already done that
+			GC.SuppressFinalize(this);
+
+			// finalize directly
+			Finalize ();
+		}
+
+	}
+}
