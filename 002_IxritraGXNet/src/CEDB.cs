@@ -81,6 +81,22 @@ namespace Ixritra.GXNet
 		}
 		
 		/// <summary>
+		/// File name of the EDB.
+		/// </summary>
+		public unsafe void IGetName(ref string szName)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			sbyte* pszName = stackalloc sbyte[4096];
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			Module.IGetName_EDB(p.ToPointer(), Handle, pszName, 4096);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+			szName = new String(pszName, 0, (int)Module.strlen(pszName), CGX_NET.utf8);
+		}
+
+		/// <summary>
 		/// Dispose.
 		/// </summary>
 		public override void Dispose ()

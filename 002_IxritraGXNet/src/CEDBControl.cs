@@ -131,6 +131,22 @@ namespace Ixritra.GXNet
             m_szDatabase = szDatabase;
         }
 
+        /// <summary>
+        /// Releases the database, which unloads it from the engine.
+        /// </summary>
+        public void UnLoadDatabase()
+        {
+            if (DesignMode == false)
+            {
+                if (m_EDB != null)
+                {
+                    m_EDB.Dispose();
+                    m_EDB = null;
+                }
+            }
+            m_szDatabase = "";
+        }
+
 		private void InitializeComponent()
 		{
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)), System.Drawing.GraphicsUnit.Point,

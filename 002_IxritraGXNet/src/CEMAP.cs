@@ -94,6 +94,108 @@ namespace Ixritra.GXNet
 		}
 		
 		/// <summary>
+		/// File name of the map.
+		/// </summary>
+		public unsafe void IGetName(ref string szName)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			sbyte* pszName = stackalloc sbyte[4096];
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			Module.IGetName_EMAP(p.ToPointer(), Handle, pszName, 4096);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+			szName = new String(pszName, 0, (int)Module.strlen(pszName), CGX_NET.utf8);
+		}
+
+		/// <summary>
+		/// Viewport mode: 0 normal, 1 browse zoom, 2 browse AOI.
+		/// </summary>
+		public unsafe void SetViewportMode(int iMode)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			Module.SetViewportMode_EMAP(p.ToPointer(), Handle, iMode);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+		}
+
+		/// <summary>
+		/// Allow (1) or refuse (0) drag and drop on the map window.
+		/// </summary>
+		public unsafe void SetDragDropEnabled(int iEnable)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			Module.SetDragDropEnabled_EMAP(p.ToPointer(), Handle, iEnable);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+		}
+
+		/// <summary>
+		/// Area shown in the map window.
+		/// </summary>
+		public unsafe void SetDisplayArea(double dMinX, double dMinY, double dMaxX, double dMaxY)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			Module.SetDisplayArea_EMAP(p.ToPointer(), Handle, dMinX, dMinY, dMaxX, dMaxY);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+		}
+
+		/// <summary>
+		/// Area shown in the map window.
+		/// </summary>
+		public unsafe void GetDisplayArea(ref double dMinX, ref double dMinY, ref double dMaxX, ref double dMaxY)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			fixed (double* pMinX = &dMinX, pMinY = &dMinY, pMaxX = &dMaxX, pMaxY = &dMaxY)
+				Module.GetDisplayArea_EMAP(p.ToPointer(), Handle, pMinX, pMinY, pMaxX, pMaxY);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+		}
+
+		/// <summary>
+		/// Area of interest of the map.
+		/// </summary>
+		public unsafe void SetAOIArea(double dMinX, double dMinY, double dMaxX, double dMaxY)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			Module.SetAOIArea_EMAP(p.ToPointer(), Handle, dMinX, dMinY, dMaxX, dMaxY);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+		}
+
+		/// <summary>
+		/// Area of interest of the map.
+		/// </summary>
+		public unsafe void GetAOIArea(ref double dMinX, ref double dMinY, ref double dMaxX, ref double dMaxY)
+		{
+			string sFile = String.Empty;
+			string sFunction = String.Empty;
+			int iLine = 0;
+			IntPtr p = CGX_NET.GetGeoGXHandle();
+			fixed (double* pMinX = &dMinX, pMinY = &dMinY, pMaxX = &dMaxX, pMaxY = &dMaxY)
+				Module.GetAOIArea_EMAP(p.ToPointer(), Handle, pMinX, pMinY, pMaxX, pMaxY);
+			if (CHANDLE.CheckError(ref sFile, ref sFunction, ref iLine))
+				throw new CERROR(sFile, sFunction, iLine);
+		}
+
+		/// <summary>
 		/// Dispose.
 		/// </summary>
 		public override void Dispose ()

@@ -255,6 +255,22 @@ namespace Ixritra.GXNet
         }
 
 
+        /// <summary>
+        /// Releases the map, which unloads it from the engine.
+        /// </summary>
+        public void UnLoadMap()
+        {
+            if (DesignMode == false)
+            {
+                if (m_EMAP != null)
+                {
+                    m_EMAP.Dispose();
+                    m_EMAP = null;
+                }
+            }
+            m_szMap = "";
+        }
+
 		private void InitializeComponent()
 		{
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)), System.Drawing.GraphicsUnit.Point,

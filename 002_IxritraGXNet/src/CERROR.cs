@@ -32,5 +32,16 @@ namespace Ixritra.GXNet
             m_szModuleName = szModuleName;
             m_iErrorCode = iCode;
         }
+
+        public CERROR()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Thrown when a wrapper holds no engine object.
+    /// </summary>
+    public class CREFERENCE_ERROR : CERROR
+    {
     }
 }

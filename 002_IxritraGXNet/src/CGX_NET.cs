@@ -69,6 +69,75 @@ namespace Ixritra.GXNet
         }
 
         /// <summary>
+        /// The engine session that static calls and new wrappers use.
+        /// </summary>
+        private static IntPtr m_hCurrentGeoGxHandle;
+
+        /// <summary>
+        /// Starts an engine session and makes it the shared handle; the previous one is kept for
+        /// Dispose.
+        /// </summary>
+        public unsafe CGX_NET(string szProgramName, string szVersion, string szRegistryKey,
+                              int iMaxVirtualMemory, int iWindowHandle, int iFlags)
+        {
+            m_szProgramName = szProgramName;
+            m_szVersion = szVersion;
+            m_szRegistryKey = szRegistryKey;
+            m_iMaxVirtualMemory = iMaxVirtualMemory;
+            m_iWindowHandle = iWindowHandle;
+            m_iFlags = iFlags;
+            fixed (byte* pProgram = m_utf8.GetBytes(szProgramName + "\0"),
+                         pVersion = m_utf8.GetBytes(szVersion + "\0"),
+                         pKey = m_utf8.GetBytes(szRegistryKey + "\0"))
+            {
+                m_hGeoGxHandle = new IntPtr(Module.Create_GEO((sbyte*)pProgram, (sbyte*)pVersion, (sbyte*)pKey,
+                                                              iMaxVirtualMemory, iWindowHandle, iFlags));
+            }
+            m_bCreate = true;
+            m_hPrevGeoGxHandle = GetGeoGXHandle();
+            SetGeoGXHandle(m_hGeoGxHandle);
+        }
+
+        public static IntPtr GetGeoGXHandle()
+        {
+            return m_hCurrentGeoGxHandle;
+        }
+
+        public static void SetGeoGXHandle(IntPtr hGeoGxHandle)
+        {
+            m_hCurrentGeoGxHandle = hGeoGxHandle;
+        }
+
+        /// <summary>
+        /// Ends the session this instance created; the engine deletes every object made in it.
+        /// </summary>
+        protected virtual unsafe void Dispose(bool bDisposing)
+        {
+            if (!m_bDisposed && m_bCreate)
+                Module.Destroy_GEO(m_hGeoGxHandle.ToPointer());
+            m_bDisposed = true;
+        }
+
+        /// <summary>
+        /// Reads the engine's pending error without clearing it. Returns non-zero when there is
+        /// one, and then fills module, message and code.
+        /// </summary>
+        public unsafe static short sGetError(ref string szModule, ref string szMessage, ref int iCode)
+        {
+            sbyte* pModule = stackalloc sbyte[256];
+            sbyte* pMessage = stackalloc sbyte[1024];
+            int iError = 0;
+            short sError = Module.sGetError_GEO((_GEOGX*)GetGeoGXHandle().ToPointer(), pModule, 256, pMessage, 1024, &iError);
+            if (sError != 0)
+            {
+                szModule = new String(pModule, 0, (int)Module.strlen(pModule), m_utf8);
+                szMessage = new String(pMessage, 0, (int)Module.strlen(pMessage), m_utf8);
+                iCode = iError;
+            }
+            return sError;
+        }
+
+        /// <summary>
         /// The shared handle is restored before Dispose(true) runs, so static calls made afterwards
         /// use the previous context.
         /// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Drawing;
 using Ixritra.GXNet;
-using Ixritra.GXNet.Display;
 
 namespace Ixritra.GXNet
 {

@@ -12,6 +12,20 @@ namespace Ixritra.GXNet
 
         protected int m_count;
 
+        /// <summary>
+        /// Constructor for the vector
+        /// </summary>
+        /// <param name="array">Array of data</param>
+        /// <param name="count">Number of elements in the array</param>
+        public Vector(IntPtr array, int count)
+        {
+            m_array = array;
+            m_count = count;
+
+            if (array == IntPtr.Zero)
+                throw new ApplicationException("Cannot use vector methods with non-memory based objects. Make a call to the MakeMemBased method first");
+        }
+
         protected unsafe void* InternalItem(int position)
         {
             if (position >= 0 && position < m_count)

@@ -1,6 +1,7 @@
 namespace Ixritra.GXNetX
 {
 	using Ixritra.GXNet;
+	using BoundingBox = Ixritra.GXNet.CEMAPControl.BoundingBox;
 	using System.Diagnostics.Contracts;
 #pragma warning disable 1591 // ReSharper disable once CheckNamespace
 	public enum DB_CHAN_FORMAT : int

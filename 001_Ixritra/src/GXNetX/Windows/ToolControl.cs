@@ -1,13 +1,17 @@
 using System;
-using Ixritra.GX;
-using Ixritra.GX.DataBase;
-using Ixritra.GX.MapPlot;
-using Ixritra.GX.MapGeneration;
+using Ixritra.GXNet;
 using System.Windows.Forms;
-using Ixritra.GX.GXEngine;
 
 namespace Ixritra.GXNetX.Windows
 {
+    public delegate void FlushDelegate();
+    public delegate void ShowHelpDelegate();
+    public delegate void ChangeProjectionDelegate(CIPJ IPJ);
+    public delegate void ChangeLocationDelegate(double X, double Y, double Z);
+    public delegate void ChangeAreaDelegate(double XMin, double YMin, double XMax, double YMax);
+    public delegate void ToolCommandDelegate(int ID, String Name);
+    public delegate void GeneralInfoDelegate(String Class, String Info);
+
 	public class ToolControl : UserControl
 	{
         public event FlushDelegate Flush;
