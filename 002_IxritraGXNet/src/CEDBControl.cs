@@ -24,8 +24,7 @@ namespace Ixritra.GXNet
                                                        IntPtr wParam,
                                                        IntPtr lParam);
 		/// <summary>
-		/// LoadDatabase does nothing until m_pGeo is set, so a control built here only records file
-		/// names.
+		/// A control built here has no engine session yet: LoadDatabase starts m_pGeo at run time.
 		/// </summary>
 		public CEDBControl()
 		{
@@ -95,6 +94,10 @@ namespace Ixritra.GXNet
             String path2;
             IntPtr p;
             String szName = null;
+
+            // The control starts its own engine session the first time it loads at run time.
+            if ( (DesignMode == false) && (m_pGeo == null) )
+                m_pGeo = new CGX_NET ( "CEDBControl", ProductVersion, "", 0, Handle.ToInt32(), 0 );
 
             // p is assigned here only to test that the engine handle is non-zero.
             if ( (DesignMode == false)

@@ -64,7 +64,7 @@ namespace Ixritra.GXNet
                                                         IntPtr wParam,
                                                         IntPtr lParam);
 		/// <summary>
-		/// LoadMap does nothing until m_pGeo is set.
+		/// A control built here has no engine session yet: LoadMap starts m_pGeo at run time.
 		/// </summary>
 		public CEMAPControl()
 		{
@@ -157,6 +157,10 @@ namespace Ixritra.GXNet
             String path2;
             IntPtr p;
             String szName = null; 
+
+            // The control starts its own engine session the first time it loads at run time.
+            if ( (DesignMode == false) && (m_pGeo == null) )
+                m_pGeo = new CGX_NET ( "CEMAPControl", ProductVersion, "", 0, Handle.ToInt32(), 0 );
 
             if ( (DesignMode == false) 
                  && 

@@ -4,8 +4,9 @@
  * wrapper's calls set and read back, as a host with no user at the screen would: it draws
  * nothing, opens no window and shows no dialog.
  *
- * One engine per process. Create_GEO starts a session; every object and document belongs to the
- * session it was made through, and Destroy_GEO deletes them all. Each session keeps one pending
+ * One engine per process. Create_GEO starts a session. Handles, and the current database and map,
+ * are the engine's, whichever session asks; every object and document belongs to the session it
+ * was made through, and Destroy_GEO deletes them all. Each session keeps one pending
  * error: every entry point but the error queries clears it first, a failing call sets it and adds
  * one to the session's error count. A call made with no session (a NULL or ended session pointer)
  * fails, and the error queries made with no session report that failure.
@@ -54,13 +55,13 @@ struct session {
     int code, pending, errors;
     int window, flags, scripting;
     unsigned short seed[3];
-    int current[KINDS];
     session *next;
 };
 
 static session *sessions;
 static session nosession; /* holds the error of calls made with no session */
 static object *objects;
+static int current_doc[KINDS];
 static int next_handle = 1;
 
 static session *find(void *geo)
@@ -118,7 +119,7 @@ static object *lookup(session *s, int handle, enum kind kind, const char *module
 {
     object *o;
     for (o = objects; o; o = o->next)
-        if (o->handle == handle && o->owner == s && (kind == PLAIN || o->kind == kind))
+        if (o->handle == handle && (kind == PLAIN || o->kind == kind))
             return o;
     fail(s, module, E_HANDLE, "invalid %s handle %d", module, handle);
     return NULL;
@@ -135,20 +136,21 @@ static void release(object *o, int notify)
             t->fn(t->cell);
         free(t);
     }
-    if (o->owner->current[o->kind] == o->handle)
-        o->owner->current[o->kind] = 0;
+    if (current_doc[o->kind] == o->handle)
+        current_doc[o->kind] = 0;
     for (p = &objects; *p != o; p = &(*p)->next)
         ;
     *p = o->next;
     free(o);
 }
 
-static void release_all(session *s, enum kind kind, int any)
+/* Deletes the objects of one session (s) or the documents of one kind. */
+static void release_all(session *s, enum kind kind)
 {
     object *o = objects, *next;
     for (; o; o = next) {
         next = o->next;
-        if (o->owner == s && (any || o->kind == kind))
+        if (s ? o->owner == s : o->kind == kind)
             release(o, 1);
     }
 }
@@ -173,7 +175,7 @@ EXPORT void Destroy_GEO(void *geo)
     session *s = enter(geo, "GEO"), **p;
     if (!s)
         return;
-    release_all(s, PLAIN, 1);
+    release_all(s, PLAIN);
     for (p = &sessions; *p != s; p = &(*p)->next)
         ;
     *p = s->next; /* not freed: a stale pointer to it must never name a later session */
@@ -300,7 +302,7 @@ static int load(void *geo, const char *path, enum kind kind, const char *module,
     }
     o = create(s, kind);
     snprintf(o->name, sizeof o->name, "%s", path);
-    s->current[kind] = o->handle;
+    current_doc[kind] = o->handle;
     return o->handle;
 }
 
@@ -309,16 +311,16 @@ static int current(void *geo, enum kind kind, const char *module, const char *wh
     session *s = enter(geo, module);
     if (!s)
         return 0;
-    if (must && !s->current[kind])
+    if (must && !current_doc[kind])
         fail(s, module, E_CURRENT, "no current %s", what);
-    return s->current[kind];
+    return current_doc[kind];
 }
 
 static void unload_all(void *geo, enum kind kind, const char *module)
 {
     session *s = enter(geo, module);
     if (s)
-        release_all(s, kind, 0);
+        release_all(NULL, kind);
 }
 
 static void get_name(void *geo, int handle, char *name, int size, enum kind kind, const char *module)
