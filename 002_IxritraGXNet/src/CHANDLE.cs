@@ -6,12 +6,12 @@ namespace Ixritra.GXNet
     public partial class CHANDLE
     {
         /// <summary>
-        /// The 4-byte native cell of a wrapper. Its first field holds the wrapper's GCHandle value,
+        /// The pointer-sized native cell of a wrapper. Its first field holds the wrapper's GCHandle value,
         /// which Module.hkt turns back into the wrapper when the engine deletes the object.
         /// </summary>
         public struct _CHANDLE
         {
-            public int m_iGCHandle;
+            public IntPtr m_pGCHandle;
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

@@ -450,7 +450,7 @@ internal class Module
 	public static unsafe extern void GetAOIArea_EMAP(void* p0, int p1, double* p2, double* p3, double* p4, double* p5);
 
 	/// <summary>
-	/// The first 32-bit field of the native block holds a GCHandle value. The callback resolves it
+	/// The first, pointer-sized field of the native block holds a GCHandle value. The callback resolves it
 	/// to its CHANDLE and invokes that object's Delegate with the original block pointer.
 	/// </summary>
 	public unsafe static void hkt(void* p)
@@ -460,7 +460,7 @@ internal class Module
 		intPtr = new IntPtr(p);
 		IntPtr intPtr2 = default(IntPtr);
 		pointer = p;
-		IntPtr intPtr3 = (IntPtr)(*(int*)pointer);
+		IntPtr intPtr3 = *(IntPtr*)pointer;
 		intPtr2 = intPtr3;
 		GCHandle gCHandle;
 		gCHandle = (GCHandle)intPtr2;
@@ -474,12 +474,12 @@ internal class Module
 	public unsafe static void hku(CHANDLE._CHANDLE* e)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = (IntPtr)(*(int*)e);
+		IntPtr intPtr2 = *(IntPtr*)e;
 		intPtr = intPtr2;
 		GCHandle gCHandle;
 		gCHandle = (GCHandle)intPtr;
 		((GCHandle)gCHandle).Free();
-		*(int*)e = 0;
+		*(IntPtr*)e = IntPtr.Zero;
 	}
 }
 }

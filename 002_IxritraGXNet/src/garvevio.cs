@@ -91,10 +91,10 @@ namespace Ixritra.GXNet
             m_bDisposed = false;
             m_pDelegate = null;
             
-            // Each wrapper gets its own 4-byte native cell. The cell is 4 bytes, so the handle
-            // value below must be written as a single 32-bit int. Module.@new can return null, and
-            // that case is handled rather than thrown.
-            CHANDLE._CHANDLE *handle = (CHANDLE._CHANDLE*) Module.@new(4);
+            // Each wrapper gets its own pointer-sized native cell, so the handle value below is
+            // written whole. Module.@new can return null, and that case is handled rather than
+            // thrown.
+            CHANDLE._CHANDLE *handle = (CHANDLE._CHANDLE*) Module.@new((uint) sizeof(CHANDLE._CHANDLE));
             bool handle_constructed = false;
             try
             {
@@ -104,10 +104,9 @@ namespace Ixritra.GXNet
                     // reclaim it while the handle is allocated. The value stored in the cell can
                     // be turned back into this object with GCHandle.FromIntPtr.
                     GCHandle objectHandle = GCHandle.Alloc(this);
-                    // The GCHandle value is narrowed with ToInt32 to fit the 4-byte cell. For
-                    // example, a handle value of 0x1A2B3C is stored as the int 1715004.
+                    // The whole GCHandle value is stored, so a 64-bit value is not narrowed.
                     IntPtr p = (IntPtr) objectHandle;
-                    *((int *)handle) = p.ToInt32();
+                    *((IntPtr *)handle) = p;
                     m_pHandle = handle;
                     handle_constructed = true;
                 }
@@ -148,7 +147,7 @@ namespace Ixritra.GXNet
             
             // This uses the same cell and GCHandle setup as the int constructor, including the
             // null-allocation and cleanup-on-throw rules.
-            CHANDLE._CHANDLE *handle = (CHANDLE._CHANDLE*) Module.@new(4);
+            CHANDLE._CHANDLE *handle = (CHANDLE._CHANDLE*) Module.@new((uint) sizeof(CHANDLE._CHANDLE));
             bool handle_constructed = false;
             try
             {
@@ -156,7 +155,7 @@ namespace Ixritra.GXNet
                 {
                     GCHandle objectHandle = GCHandle.Alloc(this);
                     IntPtr p = (IntPtr) objectHandle;
-                    *((int *)handle) = p.ToInt32();
+                    *((IntPtr *)handle) = p;
                     m_pHandle = handle;
                     handle_constructed = true;
                 }
