@@ -6,8 +6,9 @@ namespace Ixritra.GXNet
     public partial class CHANDLE
     {
         /// <summary>
-        /// The pointer-sized native cell of a wrapper. Its first field holds the wrapper's GCHandle value,
-        /// which Module.hkt turns back into the wrapper when the engine deletes the object.
+        /// The pointer-sized native cell of a wrapper. Its first field holds the wrapper's GCHandle
+        /// value, which Module.OnEngineDelete turns back into the wrapper when the engine deletes the
+        /// object.
         /// </summary>
         public struct _CHANDLE
         {
@@ -20,7 +21,7 @@ namespace Ixritra.GXNet
         /// <summary>
         /// The engine keeps the pointer to this thunk, so the delegate lives as long as the process.
         /// </summary>
-        static unsafe TrackDelegate m_pTrack = new TrackDelegate(Module.hkt);
+        static unsafe TrackDelegate m_pTrack = new TrackDelegate(Module.OnEngineDelete);
 
         /// <summary>
         /// Releases the engine object once and frees the native cell with its GCHandle. Afterwards
@@ -35,7 +36,7 @@ namespace Ixritra.GXNet
             m_hHandle = 0;
             if (m_pHandle != null)
             {
-                Module.hku(m_pHandle);
+                Module.FreeGCHandle(m_pHandle);
                 Module.delete(m_pHandle);
                 m_pHandle = null;
             }
@@ -43,8 +44,8 @@ namespace Ixritra.GXNet
         }
 
         /// <summary>
-        /// Hands the cell and Module.hkt to the engine. When the engine deletes the object itself,
-        /// it calls back, OnDelete runs and the wrapper reads as null.
+        /// Hands the cell and Module.OnEngineDelete to the engine. When the engine deletes the object
+        /// itself, it calls back, OnDelete runs and the wrapper reads as null.
         /// </summary>
         public unsafe void RegisterResourceTracking()
         {

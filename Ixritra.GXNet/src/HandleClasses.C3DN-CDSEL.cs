@@ -105,8 +105,7 @@ namespace Ixritra.GXNet
                     // be turned back into this object with GCHandle.FromIntPtr.
                     GCHandle objectHandle = GCHandle.Alloc(this);
                     // The whole GCHandle value is stored, so a 64-bit value is not narrowed.
-                    IntPtr p = (IntPtr) objectHandle;
-                    *((IntPtr *)handle) = p;
+                    handle->m_pGCHandle = (IntPtr) objectHandle;
                     m_pHandle = handle;
                     handle_constructed = true;
                 }
@@ -154,8 +153,7 @@ namespace Ixritra.GXNet
                 if (handle != null)
                 {
                     GCHandle objectHandle = GCHandle.Alloc(this);
-                    IntPtr p = (IntPtr) objectHandle;
-                    *((IntPtr *)handle) = p;
+                    handle->m_pGCHandle = (IntPtr) objectHandle;
                     m_pHandle = handle;
                     handle_constructed = true;
                 }

@@ -453,33 +453,21 @@ internal class Module
 	/// The first, pointer-sized field of the native block holds a GCHandle value. The callback resolves it
 	/// to its CHANDLE and invokes that object's Delegate with the original block pointer.
 	/// </summary>
-	public unsafe static void hkt(void* p)
+	public unsafe static void OnEngineDelete(void* p)
 	{
-		IntPtr intPtr = default(IntPtr);
-		void* pointer;
-		intPtr = new IntPtr(p);
-		IntPtr intPtr2 = default(IntPtr);
-		pointer = p;
-		IntPtr intPtr3 = *(IntPtr*)pointer;
-		intPtr2 = intPtr3;
-		GCHandle gCHandle;
-		gCHandle = (GCHandle)intPtr2;
-		((CHANDLE)gCHandle.Target).Delegate.Invoke(intPtr);
+		GCHandle gCHandle = (GCHandle)(*(IntPtr*)p);
+		((CHANDLE)gCHandle.Target).Delegate.Invoke(new IntPtr(p));
 	}
 
 	/// <summary>
 	/// Frees the GCHandle stored in the block's first field. The field is then zeroed so the block
 	/// no longer refers to a released handle; the same handle must not be freed twice.
 	/// </summary>
-	public unsafe static void hku(CHANDLE._CHANDLE* e)
+	public unsafe static void FreeGCHandle(CHANDLE._CHANDLE* e)
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = *(IntPtr*)e;
-		intPtr = intPtr2;
-		GCHandle gCHandle;
-		gCHandle = (GCHandle)intPtr;
-		((GCHandle)gCHandle).Free();
-		*(IntPtr*)e = IntPtr.Zero;
+		GCHandle gCHandle = (GCHandle)e->m_pGCHandle;
+		gCHandle.Free();
+		e->m_pGCHandle = IntPtr.Zero;
 	}
 }
 }
