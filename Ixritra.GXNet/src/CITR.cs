@@ -25,12 +25,12 @@ namespace Ixritra.GXNet
 		{
 			CITR ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_ITR(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_ITR(pGeoGXHandle.ToPointer());
 
 			// The error check must follow the native call and come before the wrapper is built. A
 			// failed create never yields a CITR or a tracking registration. CERROR is thrown

@@ -26,12 +26,12 @@ namespace Ixritra.GXNet
 		{
 			CKENGRAV ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_KENGRAV(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_KENGRAV(pGeoGXHandle.ToPointer());
 
 			if (!CHANDLE.CheckError(ref ExceptionClassName, ref ExceptionMessage, ref ExceptionLineNumber))
 			{

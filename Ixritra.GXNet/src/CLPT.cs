@@ -22,12 +22,12 @@ namespace Ixritra.GXNet
 		{
 			CLPT ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_LPT(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_LPT(pGeoGXHandle.ToPointer());
 
 			// CheckError, not the returned handle, decides the outcome of the native create. The
 			// handle is wrapped and registered for tracking only when no error is reported;

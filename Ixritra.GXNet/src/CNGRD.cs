@@ -26,12 +26,12 @@ namespace Ixritra.GXNet
 		{
 			CNGRD ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_NGRD(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_NGRD(pGeoGXHandle.ToPointer());
 
 			// The error check must follow the native call and come before the wrapper is built. A
 			// failed create never produces a CNGRD or a tracking registration. CERROR is thrown

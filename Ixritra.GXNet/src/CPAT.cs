@@ -22,12 +22,12 @@ namespace Ixritra.GXNet
 		{
 			CPAT ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_PAT(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_PAT(pGeoGXHandle.ToPointer());
 
 			// CheckError, not the returned handle, tells whether the native create failed. The
 			// wrapper is built and tracked only when no error is reported; otherwise CERROR is

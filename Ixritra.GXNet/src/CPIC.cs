@@ -22,12 +22,12 @@ namespace Ixritra.GXNet
 		{
 			CPIC ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_PIC(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_PIC(pGeoGXHandle.ToPointer());
 
 			// The native create is checked through CheckError before any wrapper exists. Only a
 			// success is wrapped and registered for tracking. A failure throws CERROR with the

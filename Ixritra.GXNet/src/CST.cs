@@ -27,12 +27,12 @@ namespace Ixritra.GXNet
 		{
 			CST ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_ST(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_ST(pGeoGXHandle.ToPointer());
 
 			// Native failures come back through CheckError, not through the returned handle. The
 			// handle is wrapped and registered for tracking only when no error is reported;
@@ -55,12 +55,12 @@ namespace Ixritra.GXNet
 		{
 			CST ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.CreateExact_ST(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.CreateExact_ST(pGeoGXHandle.ToPointer());
 
 			// CreateExact follows the same check-then-wrap order as Create, with CreateExact_ST as
 			// the native call. A failure throws before any CST is built or tracked.

@@ -20,12 +20,12 @@ namespace Ixritra.GXNet
 		{
 			CST2 ThisObject;
 			int iHandle;
-			IntPtr pExtil = CGX_NET.GetGeoGXHandle();
+			IntPtr pGeoGXHandle = CGX_NET.GetGeoGXHandle();
 			string ExceptionClassName = string.Empty, ExceptionMessage = string.Empty;
 			int ExceptionLineNumber = 0;
 
 			// Call to the non-managed code
-			iHandle = Ixritra.GXNet.Module.Create_ST2(pExtil.ToPointer());
+			iHandle = Ixritra.GXNet.Module.Create_ST2(pGeoGXHandle.ToPointer());
 
 			// Native failures come back through CheckError, not through the returned handle. Only
 			// on success is the handle wrapped and registered for tracking; otherwise CERROR
