@@ -38,10 +38,9 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
             // The engine handle pointer is passed as void* because the native entry point takes a
             // raw pointer.
-            _RVal = Module.Create_3DN((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_3DN((void *)_IntPtr_GeoGXHandle);
             
             // Success is decided only by CheckError, never by the returned int. A wrapper is built
             // only when no error is reported, and otherwise the engine's message, detail and type
@@ -232,7 +231,7 @@ namespace Ixritra.GXNet
         {
             // bIsValid and bIsNull are exact opposites. For example, with Handle 0, bIsValid is
             // false, bIsNull is true and CheckValid throws.
-            return (Handle != 0) ? true : false;
+            return Handle != 0;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool bIsNull()
@@ -323,8 +322,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_ACQUIRE((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_ACQUIRE((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -381,8 +379,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_AGG((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_AGG((void *)_IntPtr_GeoGXHandle);
                     
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -531,8 +528,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_BIGRID((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_BIGRID((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -643,25 +639,23 @@ namespace Ixritra.GXNet
             System.GC.SuppressFinalize(this);
         }
         /// <summary>
-        /// This returns the engine's count as-is, but only when no error is reported. The locals
-        /// are named dummy but are still used to build the thrown CERROR.
+        /// This returns the engine's count as-is, but only when no error is reported.
         /// </summary>
         public static unsafe int iNumServers()
         {
             bool _IsError;
             int _RVal;
             IntPtr _IntPtr_GeoGXHandle;
-            string _dummy_error_detail = System.String.Empty;
-            int _dummy_error_type = 0;
-            string _dummy_error_string = System.String.Empty;
+            string _error_detail = System.String.Empty;
+            int _error_type = 0;
+            string _error_str = System.String.Empty;
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.iNumServers_DAP((void *)_IntPtr_GeoGXHandle_Local);
-            _IsError = CHANDLE.CheckError(ref _dummy_error_string, ref _dummy_error_detail, ref _dummy_error_type);
+            _RVal = Module.iNumServers_DAP((void *)_IntPtr_GeoGXHandle);
+            _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
                 return _RVal;
             else
-                throw new CERROR(_dummy_error_string, _dummy_error_detail, _dummy_error_type);
+                throw new CERROR(_error_str, _error_detail, _error_type);
         }
         public void __dtor()
         {
@@ -701,8 +695,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_META((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_META((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -829,8 +822,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.AssayChannel_LST((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.AssayChannel_LST((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -879,17 +871,16 @@ namespace Ixritra.GXNet
             bool _IsError;
             int _RVal;
             IntPtr _IntPtr_GeoGXHandle;
-            string _dummy_error_detail = System.String.Empty;
-            int _dummy_error_type = 0;
-            string _dummy_error_string = System.String.Empty;
+            string _error_detail = System.String.Empty;
+            int _error_type = 0;
+            string _error_str = System.String.Empty;
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.iHaveCurrent_DH((void *)_IntPtr_GeoGXHandle_Local);
-            _IsError = CHANDLE.CheckError(ref _dummy_error_string, ref _dummy_error_detail, ref _dummy_error_type);
+            _RVal = Module.iHaveCurrent_DH((void *)_IntPtr_GeoGXHandle);
+            _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
                 return _RVal;
             else
-                throw new CERROR(_dummy_error_string, _dummy_error_detail, _dummy_error_type);
+                throw new CERROR(_error_str, _error_detail, _error_type);
         }
         /// <summary>
         /// This wraps whatever handle the engine reports as current and registers it for tracking,
@@ -908,8 +899,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Current_DH((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Current_DH((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -935,17 +925,16 @@ namespace Ixritra.GXNet
             bool _IsError;
             int _RVal;
             IntPtr _IntPtr_GeoGXHandle;
-            string _dummy_error_detail = System.String.Empty;
-            int _dummy_error_type = 0;
-            string _dummy_error_string = System.String.Empty;
+            string _error_detail = System.String.Empty;
+            int _error_type = 0;
+            string _error_str = System.String.Empty;
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.iIsESRI_DH((void *)_IntPtr_GeoGXHandle_Local);
-            _IsError = CHANDLE.CheckError(ref _dummy_error_string, ref _dummy_error_detail, ref _dummy_error_type);
+            _RVal = Module.iIsESRI_DH((void *)_IntPtr_GeoGXHandle);
+            _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
                 return _RVal;
             else
-                throw new CERROR(_dummy_error_string, _dummy_error_detail, _dummy_error_type);
+                throw new CERROR(_error_str, _error_detail, _error_type);
         }
         public void __dtor()
         {
@@ -1015,8 +1004,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_DMPPLY((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_DMPPLY((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -1073,8 +1061,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_DOCU((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_DOCU((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
@@ -1129,8 +1116,7 @@ namespace Ixritra.GXNet
             _error_type = 0;
             
             _IntPtr_GeoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr _IntPtr_GeoGXHandle_Local = _IntPtr_GeoGXHandle;
-            _RVal = Module.Create_DSEL((void *)_IntPtr_GeoGXHandle_Local);
+            _RVal = Module.Create_DSEL((void *)_IntPtr_GeoGXHandle);
             
             _IsError = CHANDLE.CheckError(ref _error_str, ref _error_detail, ref _error_type);
             if (!_IsError)
