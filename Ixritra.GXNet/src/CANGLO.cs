@@ -19,25 +19,24 @@ namespace Ixritra.GXNet
         /// </summary>
         public unsafe static int iLaunchQM_GUI()
         {
-            bool flag;
-            int num;
+            bool bFail;
+            int iResult;
             IntPtr geoGXHandle;
-            int num2;
-            string empty;
+            int iCode;
+            string szMessage;
             string szModuleName = string.Empty;
-            empty = string.Empty;
-            num2 = 0;
+            szMessage = string.Empty;
+            iCode = 0;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            num = Module.iLaunchQM_GUI_ANGLO((_GXAPP_GUI*)intPtr.ToPointer());
+            iResult = Module.iLaunchQM_GUI_ANGLO((_GXAPP_GUI*)geoGXHandle.ToPointer());
             // Queried right after the native call, before any other native call can replace the
             // error state.
-            flag = CHANDLE.CheckError(ref szModuleName, ref empty, ref num2);
-            if (!flag)
+            bFail = CHANDLE.CheckError(ref szModuleName, ref szMessage, ref iCode);
+            if (!bFail)
             {
-                return num;
+                return iResult;
             }
-            throw new CERROR(szModuleName, empty, num2);
+            throw new CERROR(szModuleName, szMessage, iCode);
         }
 
         /// <summary>
@@ -45,20 +44,19 @@ namespace Ixritra.GXNet
         /// </summary>
         public unsafe static void AutoChemMap_GUI()
         {
-            bool flag;
+            bool bFail;
             IntPtr geoGXHandle;
-            int num;
-            string empty;
+            int iCode;
+            string szMessage;
             string szModuleName = string.Empty;
-            empty = string.Empty;
-            num = 0;
+            szMessage = string.Empty;
+            iCode = 0;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            Module.AutoChemMap_GUI_ANGLO((_GXAPP_GUI*)intPtr.ToPointer());
-            flag = CHANDLE.CheckError(ref szModuleName, ref empty, ref num);
-            if (flag)
+            Module.AutoChemMap_GUI_ANGLO((_GXAPP_GUI*)geoGXHandle.ToPointer());
+            bFail = CHANDLE.CheckError(ref szModuleName, ref szMessage, ref iCode);
+            if (bFail)
             {
-                throw new CERROR(szModuleName, empty, num);
+                throw new CERROR(szModuleName, szMessage, iCode);
             }
         }
 
@@ -67,23 +65,22 @@ namespace Ixritra.GXNet
         /// </summary>
         public unsafe static int iCVAOutputDialog_GUI()
         {
-            bool flag;
-            int num;
+            bool bFail;
+            int iResult;
             IntPtr geoGXHandle;
-            int num2;
-            string empty;
+            int iCode;
+            string szMessage;
             string szModuleName = string.Empty;
-            empty = string.Empty;
-            num2 = 0;
+            szMessage = string.Empty;
+            iCode = 0;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            num = Module.iCVAOutputDialog_GUI_ANGLO((_GXAPP_GUI*)intPtr.ToPointer());
-            flag = CHANDLE.CheckError(ref szModuleName, ref empty, ref num2);
-            if (!flag)
+            iResult = Module.iCVAOutputDialog_GUI_ANGLO((_GXAPP_GUI*)geoGXHandle.ToPointer());
+            bFail = CHANDLE.CheckError(ref szModuleName, ref szMessage, ref iCode);
+            if (!bFail)
             {
-                return num;
+                return iResult;
             }
-            throw new CERROR(szModuleName, empty, num2);
+            throw new CERROR(szModuleName, szMessage, iCode);
         }
     }
 }

@@ -24,25 +24,24 @@ namespace Ixritra.GXNet
         public unsafe static CARCDB Current()
         {
             CARCDB cARCDB;
-            bool flag;
-            int num;
+            bool bFail;
+            int iHandle;
             IntPtr geoGXHandle;
-            int num2;
-            string empty;
+            int iCode;
+            string szMessage;
             string szModuleName = string.Empty;
-            empty = string.Empty;
-            num2 = 0;
+            szMessage = string.Empty;
+            iCode = 0;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            num = Module.App_Current_ARCDB((_GXAPP_CURRENT*)intPtr.ToPointer());
-            flag = CHANDLE.CheckError(ref szModuleName, ref empty, ref num2);
-            if (!flag)
+            iHandle = Module.App_Current_ARCDB((_GXAPP_CURRENT*)geoGXHandle.ToPointer());
+            bFail = CHANDLE.CheckError(ref szModuleName, ref szMessage, ref iCode);
+            if (!bFail)
             {
-                cARCDB = new CARCDB(num);
+                cARCDB = new CARCDB(iHandle);
                 cARCDB.RegisterResourceTracking();
                 return cARCDB;
             }
-            throw new CERROR(szModuleName, empty, num2);
+            throw new CERROR(szModuleName, szMessage, iCode);
         }
 
         /// <summary>
@@ -51,25 +50,24 @@ namespace Ixritra.GXNet
         public unsafe static CARCDB SelTblGUI()
         {
             CARCDB cARCDB;
-            bool flag;
-            int num;
+            bool bFail;
+            int iHandle;
             IntPtr geoGXHandle;
-            int num2;
-            string empty;
+            int iCode;
+            string szMessage;
             string szModuleName = string.Empty;
-            empty = string.Empty;
-            num2 = 0;
+            szMessage = string.Empty;
+            iCode = 0;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            num = Module.App_SelTblGUI_ARCDB((_GXAPP_SELTBLGUI*)intPtr.ToPointer());
-            flag = CHANDLE.CheckError(ref szModuleName, ref empty, ref num2);
-            if (!flag)
+            iHandle = Module.App_SelTblGUI_ARCDB((_GXAPP_SELTBLGUI*)geoGXHandle.ToPointer());
+            bFail = CHANDLE.CheckError(ref szModuleName, ref szMessage, ref iCode);
+            if (!bFail)
             {
-                cARCDB = new CARCDB(num);
+                cARCDB = new CARCDB(iHandle);
                 cARCDB.RegisterResourceTracking();
                 return cARCDB;
             }
-            throw new CERROR(szModuleName, empty, num2);
+            throw new CERROR(szModuleName, szMessage, iCode);
         }
     }
 }

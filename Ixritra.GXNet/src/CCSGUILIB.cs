@@ -19,20 +19,19 @@ namespace Ixritra.GXNet
         /// </summary>
         public unsafe static void DBModPar_DB()
         {
-            bool flag;
+            bool bFail;
             IntPtr geoGXHandle;
-            int num;
-            string empty;
+            int iCode;
+            string szMessage;
             string szModuleName = string.Empty;
-            empty = string.Empty;
-            num = 0;
+            szMessage = string.Empty;
+            iCode = 0;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            Module.DBModPar_DB_CSGUILIB((_GXCSGUILIB*)intPtr.ToPointer());
-            flag = CHANDLE.CheckError(ref szModuleName, ref empty, ref num);
-            if (flag)
+            Module.DBModPar_DB_CSGUILIB((_GXCSGUILIB*)geoGXHandle.ToPointer());
+            bFail = CHANDLE.CheckError(ref szModuleName, ref szMessage, ref iCode);
+            if (bFail)
             {
-                throw new CERROR(szModuleName, empty, num);
+                throw new CERROR(szModuleName, szMessage, iCode);
             }
         }
     }

@@ -155,24 +155,21 @@ namespace Ixritra.GXNet
         {
             IntPtr geoGXHandle;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            return Module.iCheckError_SYS((_SYSTEM*)intPtr.ToPointer());
+            return Module.iCheckError_SYS((_SYSTEM*)geoGXHandle.ToPointer());
         }
 
         public unsafe static void ShowError()
         {
             IntPtr geoGXHandle;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            Module.ShowError_GEO((_GEOGX*)intPtr.ToPointer());
+            Module.ShowError_GEO((_GEOGX*)geoGXHandle.ToPointer());
         }
 
         public unsafe static short sCheckTerminate()
         {
             IntPtr geoGXHandle;
             geoGXHandle = CGX_NET.GetGeoGXHandle();
-            IntPtr intPtr = geoGXHandle;
-            return Module.sCheckTerminate_GEO((_GEOGX*)intPtr.ToPointer());
+            return Module.sCheckTerminate_GEO((_GEOGX*)geoGXHandle.ToPointer());
         }
 
 		static CGX_NET()

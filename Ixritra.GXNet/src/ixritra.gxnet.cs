@@ -53,17 +53,17 @@ namespace Ixritra.GXNet {
         /// the engine side.
         /// </summary>
         public static void SRand() {
-            string @string = string.Empty;
-            string string2 = string.Empty;
-            int num = 0;
+            string szModule = string.Empty;
+            string szMessage = string.Empty;
+            int iCode = 0;
             // Every static call passes the process-wide engine handle as a raw pointer, which is
             // why the native call sits in an unsafe block.
             System.IntPtr geoGXHandle = CGX_NET.GetGeoGXHandle();
             unsafe {
                 Module.SRand_MATH(geoGXHandle.ToPointer());
             }
-            if (CHANDLE.CheckError(ref @string, ref string2, ref num)) {
-                throw new CERROR(@string, string2, num);
+            if (CHANDLE.CheckError(ref szModule, ref szMessage, ref iCode)) {
+                throw new CERROR(szModule, szMessage, iCode);
             }
         }
         /// <summary>
@@ -71,9 +71,9 @@ namespace Ixritra.GXNet {
         /// engine reports no error for this call.
         /// </summary>
         public static double rRand() {
-            string @string = string.Empty;
-            string string2 = string.Empty;
-            int num = 0;
+            string szModule = string.Empty;
+            string szMessage = string.Empty;
+            int iCode = 0;
             System.IntPtr geoGXHandle = CGX_NET.GetGeoGXHandle();
             double result;
             unsafe {
@@ -82,8 +82,8 @@ namespace Ixritra.GXNet {
             // The engine reports failures through its error state, not through the return value,
             // so this check must come right after the native call. A set error fills the three
             // locals and becomes a CERROR.
-            if (CHANDLE.CheckError(ref @string, ref string2, ref num)) {
-                throw new CERROR(@string, string2, num);
+            if (CHANDLE.CheckError(ref szModule, ref szMessage, ref iCode)) {
+                throw new CERROR(szModule, szMessage, iCode);
             }
             return result;
         }
@@ -152,15 +152,15 @@ namespace Ixritra.GXNet {
         /// other calls.
         /// </summary>
         public static void TileWindows() {
-            string @string = string.Empty;
-            string string2 = string.Empty;
-            int num = 0;
+            string szModule = string.Empty;
+            string szMessage = string.Empty;
+            int iCode = 0;
             System.IntPtr geoGXHandle = CGX_NET.GetGeoGXHandle();
             unsafe {
                 Module.TileWindows_SEMPLOT(geoGXHandle.ToPointer());
             }
-            if (CHANDLE.CheckError(ref @string, ref string2, ref num)) {
-                throw new CERROR(@string, string2, num);
+            if (CHANDLE.CheckError(ref szModule, ref szMessage, ref iCode)) {
+                throw new CERROR(szModule, szMessage, iCode);
             }
         }
         public void __dtor() {
