@@ -319,19 +319,19 @@ namespace Ixritra.GXNet
         /// <summary>
         /// The null check lets subclasses raise the event when nobody has subscribed.
         /// </summary>
-        protected void raise_AOIChanged(Object i1, BoundingBox i2)
+        protected void raise_AOIChanged(Object sender, BoundingBox e)
         {
             if (AOIChanged != null)
             {
-                AOIChanged(i1, i2);
+                AOIChanged(sender, e);
             }
         }
 
-        protected void raise_ExtentsChanged(Object i1, BoundingBox i2)
+        protected void raise_ExtentsChanged(Object sender, BoundingBox e)
         {
             if (ExtentsChanged != null)
             {
-                ExtentsChanged(i1, i2);
+                ExtentsChanged(sender, e);
             }
         }
     }

@@ -63,11 +63,11 @@ namespace Ixritra.GXNetX.Windows
             raise_ShowHelp();
         }
 
-        protected void raise_ChangeProjection(CIPJ value0)
+        protected void raise_ChangeProjection(CIPJ IPJ)
         {
             if (ChangeProjection != null)
             {
-                ChangeProjection(value0);
+                ChangeProjection(IPJ);
             }
         }
         public void Fire_ChangeProjectionEvent(CIPJ IPJ)
@@ -75,11 +75,11 @@ namespace Ixritra.GXNetX.Windows
             raise_ChangeProjection(IPJ);
         }
 
-        protected void raise_ChangeLocation(double value0, double value1, double value2)
+        protected void raise_ChangeLocation(double X, double Y, double Z)
         {
             if (ChangeLocation != null)
             {
-                ChangeLocation(value0, value1, value2);
+                ChangeLocation(X, Y, Z);
             }
         }
         public void Fire_ChangeLocationEvent(double X, double Y, double Z)
@@ -87,11 +87,11 @@ namespace Ixritra.GXNetX.Windows
             raise_ChangeLocation(X, Y, Z);
         }
 
-        protected void raise_ChangeArea(double value0, double value1, double value2, double value3)
+        protected void raise_ChangeArea(double XMin, double YMin, double XMax, double YMax)
         {
             if (ChangeArea != null)
             {
-                ChangeArea(value0, value1, value2, value3);
+                ChangeArea(XMin, YMin, XMax, YMax);
             }
         }
         public void Fire_ChangeAreaEvent(double XMin, double YMin, double XMax, double YMax)
@@ -99,11 +99,11 @@ namespace Ixritra.GXNetX.Windows
             raise_ChangeArea(XMin, YMin, XMax, YMax);
         }
 
-        protected void raise_ToolCommand(int value0, String value1)
+        protected void raise_ToolCommand(int ID, String Name)
         {
             if (ToolCommand != null)
             {
-                ToolCommand(value0, value1);
+                ToolCommand(ID, Name);
             }
         }
         public void Fire_ToolCommandEvent(int ID, String Name)
@@ -111,11 +111,11 @@ namespace Ixritra.GXNetX.Windows
             raise_ToolCommand(ID, Name);
         }
 
-        protected void raise_GeneralInfo(String value0, String value1)
+        protected void raise_GeneralInfo(String Class, String Info)
         {
             if (GeneralInfo != null)
             {
-                GeneralInfo(value0, value1);
+                GeneralInfo(Class, Info);
             }
         }
         public void Fire_GeneralInfoEvent(string Class, string Info)
