@@ -22,9 +22,8 @@ namespace Ixritra.GXNet
 			String szMsgErr=String.Empty;
 	
             r =CGX_NET.GetGeoGXHandle();
-            IntPtr pHandle = r;  // c# does not trust r
 
-            Module.App_InternetTrust_GUI( pHandle.ToPointer() );
+            Module.App_InternetTrust_GUI( r.ToPointer() );
 
             // Engine errors arrive through CheckError rather than a return value, so it must
             // follow each engine call.
@@ -49,9 +48,8 @@ namespace Ixritra.GXNet
 			String szMsgErr = String.Empty;
 	
             r =CGX_NET.GetGeoGXHandle();
-            IntPtr pHandle = r;  // c# does not trust r
 
-            Module.App_DisableGXDebugger_GUI( pHandle.ToPointer() );
+            Module.App_DisableGXDebugger_GUI( r.ToPointer() );
 
             bResult = CHANDLE.CheckError(ref szMsgErr, ref szErrMsg, ref iErrNum );
             if( bResult == true )
@@ -76,8 +74,7 @@ namespace Ixritra.GXNet
 			String szMsgErr = String.Empty;
 	
             r =CGX_NET.GetGeoGXHandle();
-            IntPtr pHandle = r;  // c# does not trust r
-            hWnd = Module.App_GetParentWND_GUI( pHandle.ToPointer() );
+            hWnd = Module.App_GetParentWND_GUI( r.ToPointer() );
 
             bResult = CHANDLE.CheckError(ref szMsgErr, ref szErrMsg, ref iErrNum );
             if( bResult == true )

@@ -125,9 +125,10 @@ namespace Ixritra.GXNet
         public unsafe static short sGetError(ref string szModule, ref string szMessage, ref int iCode)
         {
             sbyte* pModule = stackalloc sbyte[256];
-            sbyte* pMessage = stackalloc sbyte[1024];
+            sbyte* pMessage = stackalloc sbyte[Constant.STR_DEFAULT_LONG];
             int iError = 0;
-            short sError = Module.sGetError_GEO((_GEOGX*)GetGeoGXHandle().ToPointer(), pModule, 256, pMessage, 1024, &iError);
+            short sError = Module.sGetError_GEO((_GEOGX*)GetGeoGXHandle().ToPointer(), pModule, 256,
+                                                pMessage, Constant.STR_DEFAULT_LONG, &iError);
             if (sError != 0)
             {
                 szModule = new String(pModule, 0, (int)Module.strlen(pModule), m_utf8);
